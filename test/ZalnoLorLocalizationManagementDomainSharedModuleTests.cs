@@ -20,5 +20,6 @@ public class ZalnoLorLocalizationManagementDomainSharedModuleTests
         var resource = Options<AbpLocalizationOptions>().Resources["ZalnoLorLocalizationManagement"];
         Assert.Equal([typeof(UI.Localization.ZalnoLorFrameworkResource)], resource.BaseResourceTypes);
         Assert.Equal(typeof(Localization.ZalnoLorLocalizationManagementResource), Options<AbpExceptionLocalizationOptions>()["ValdeRa.ZalnoLor.LocalizationManagement"]);
+        Assert.Contains(Options<AbpVirtualFileSystemOptions>().FileSets, files => files.GetFileInfo(resource.VirtualJsonPaths[0] + "/en.json").Exists);
     }
 }
